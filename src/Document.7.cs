@@ -617,5 +617,12 @@ namespace ConvertViewContentToFile.Nucleus_Document {
                         roDsSchema,
                         rsError}, this.GetSchemaDeLinkDocumentOperationCompleted, userState);
         }
+        
+        private void OnGetSchemaDeLinkDocumentOperationCompleted(object arg) {
+            if ((this.GetSchemaDeLinkDocumentCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSchemaDeLinkDocumentCompleted(this, new GetSchemaDeLinkDocumentCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }
