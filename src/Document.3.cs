@@ -10,7 +10,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
     
     public partial class Document : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/ProcessDocumentEscalation", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/ProcessDocumentEscalation", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 ProcessDocumentEscalation(ref string sToken, string sLoginName, ref string[] rsError) {
             // Invoke returns the SOAP response as an array. Element 0 is the return value, and
             // then come only the ref parameters, in declaration order. Here that gives [int,
@@ -80,7 +80,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetCorrespondenceCount", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetCorrespondenceCount", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetCorrespondenceCount(ref string sToken, string sLoginName, string sFieldList, ref System.Data.DataSet oDsWorkspace, ref string[] rsError) {
             // sFieldList is input only. The ref parameters sToken, oDsWorkspace and rsError come
             // back at indexes 1, 2 and 3 after the Int32 result.
@@ -131,7 +131,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetSchemaRegisterFiles", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaRegisterFiles", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetSchemaRegisterFiles(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             // Only the token goes in with real content. roDsSchema and rsError are sent as ref
             // parameters and come back replaced, at indexes 2 and 3.
@@ -168,7 +168,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/RegisterFiles", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/RegisterFiles", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 RegisterFiles(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             // roDsInput is sent to the service and replaced with the DataSet it returns, so any
             // changes the service made are read from the ref afterwards.
@@ -211,7 +211,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetRegisteredFiles", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetRegisteredFiles", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetRegisteredFiles(ref string sToken, ref System.Data.DataSet oDsRegisterFileDet, System.Data.DataSet oDsFilterCondition, ref string[] rsError) {
             // oDsFilterCondition is sent but is not a ref parameter, so it is not echoed back in
             // results. That is why results holds only four elements: [int, sToken,
@@ -255,7 +255,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetDocumentCommentingDetails", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetDocumentCommentingDetails", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetDocumentCommentingDetails(ref string sToken, System.Int32 iDocId, System.Int32 iCommentType, ref System.Data.DataSet roDsDocCommentDetails, ref string[] rsError) {
             // iDocId and iCommentType are input only, so results skips them. It is [int, sToken,
             // roDsDocCommentDetails, rsError], and the indexes below depend on that order.
@@ -302,7 +302,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// This has the same shape as the other GetSchema calls. Only the SOAP action and the
         /// service method differ, and the index layout of results is identical.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetSchemaUpdateFileDetails", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaUpdateFileDetails", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetSchemaUpdateFileDetails(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             object[] results = this.Invoke("GetSchemaUpdateFileDetails", new object[] {
                         sToken,
@@ -335,7 +335,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/Get the file properties", RequestElementName="Get the file properties", RequestNamespace="http://www.docservice.example/", ResponseElementName="Get the file propertiesResponse", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/Get the file properties", RequestElementName="Get the file properties", RequestNamespace="http://www.elvinor.com/", ResponseElementName="Get the file propertiesResponse", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Get the file propertiesResult")]
         public System.Int32 GetFileDetails(ref string sToken, System.Int32 iFileID, ref System.Data.DataSet roDsFileDetails, ref string[] rsError) {
             // Invoke is given the .NET method name "GetFileDetails" and not the wire element name.
@@ -383,7 +383,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/UpdateFileDetails", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/UpdateFileDetails", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 UpdateFileDetails(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("UpdateFileDetails", new object[] {
                         sToken,
@@ -421,7 +421,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetSchemaFileDetails", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaFileDetails", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetSchemaFileDetails(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             object[] results = this.Invoke("GetSchemaFileDetails", new object[] {
                         sToken,
@@ -461,7 +461,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// write GetFileDetails.
         /// </summary>
         [System.Web.Services.WebMethodAttribute(MessageName="GetFileDetails1")]
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/Get the file and version details", RequestElementName="Get the file and version details", RequestNamespace="http://www.docservice.example/", ResponseElementName="Get the file and version detailsResponse", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/Get the file and version details", RequestElementName="Get the file and version details", RequestNamespace="http://www.elvinor.com/", ResponseElementName="Get the file and version detailsResponse", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Get the file and version detailsResult")]
         public System.Int32 GetFileDetails(ref string sToken, System.Data.DataSet oDsInput, ref System.Data.DataSet roDsDocDetails, ref string[] rsError) {
             // The string given to Invoke must be the MessageName "GetFileDetails1", not the .NET
@@ -512,7 +512,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetSchemaCreatePDF", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaCreatePDF", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetSchemaCreatePDF(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             object[] results = this.Invoke("GetSchemaCreatePDF", new object[] {
                         sToken,
@@ -545,7 +545,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/CreatePDF", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/CreatePDF", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 CreatePDF(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             // The PDF request goes in roDsInput, and the service's reply replaces it at index 2.
             object[] results = this.Invoke("CreatePDF", new object[] {
@@ -587,7 +587,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetSchemaAddAssoFile", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaAddAssoFile", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetSchemaAddAssoFile(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             // This has the same layout as the other schema calls: [int, sToken, roDsSchema,
             // rsError].
@@ -622,7 +622,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.docservice.example/GetSchemaUpdateAssoFile", RequestNamespace="http://www.docservice.example/", ResponseNamespace="http://www.docservice.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaUpdateAssoFile", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public System.Int32 GetSchemaUpdateAssoFile(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             // This has the same layout as the other schema calls. Only the action and method name
             // differ.

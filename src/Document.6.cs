@@ -22,7 +22,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
             }
         }
         
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/ValidateCheckOut", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/ValidateCheckOut", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int ValidateCheckOut(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             // The argument order must match the parameter order in the method signature, because
             // the SOAP serializer maps array positions to message parts. The response array puts
@@ -95,7 +95,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// CheckOut carries two DataSets both ways: the input set and oDsXrefDetails. Each is
         /// replaced from the response independently.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/CheckOut", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/CheckOut", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int CheckOut(ref string sToken, ref System.Data.DataSet roDsInput, ref System.Data.DataSet oDsXrefDetails, ref string[] rsError) {
             // The argument order sToken, roDsInput, oDsXrefDetails, rsError fixes the response
             // layout: return value at 0, then the same four at indexes 1 to 4.
@@ -146,7 +146,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// with the structure to fill before calling the matching operation, such as Replace for
         /// GetSchemaReplace. Whatever the caller passed in is discarded on return.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/GetSchemaReplace", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaReplace", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetSchemaReplace(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             object[] results = this.Invoke("GetSchemaReplace", new object[] {
                         sToken,
@@ -185,7 +185,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// Replace uses the common three-part layout: token at 1, DataSet at 2, error array at 3,
         /// with the return value at 0.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/Replace", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/Replace", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int Replace(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("Replace", new object[] {
                         sToken,
@@ -222,7 +222,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// UndoCheckOut follows the same request and response layout as Replace. Only the SOAP
         /// action and operation name differ.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/UndoCheckOut", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/UndoCheckOut", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int UndoCheckOut(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("UndoCheckOut", new object[] {
                         sToken,
@@ -259,7 +259,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// The schema request for rollback takes the same shape as the other GetSchema operations.
         /// The returned set describes the input for RollBackVersion.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/GetSchemaRollBackVersion", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaRollBackVersion", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetSchemaRollBackVersion(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             object[] results = this.Invoke("GetSchemaRollBackVersion", new object[] {
                         sToken,
@@ -296,7 +296,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// RollBackVersion sends the DataSet from its schema call, filled in, and gets back an
         /// updated copy in the same ref parameter.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/RollBackVersion", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/RollBackVersion", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int RollBackVersion(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("RollBackVersion", new object[] {
                         sToken,
@@ -333,7 +333,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// LinkDocument uses the common three-part layout, and its response replaces all three ref
         /// arguments.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/LinkDocument", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/LinkDocument", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int LinkDocument(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("LinkDocument", new object[] {
                         sToken,
@@ -372,7 +372,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// make the message match the service. Renaming the method is harmless, but editing these
         /// strings changes the message.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/Manage file with parameter", RequestElementName="Manage file with parameter", RequestNamespace="http://docs.example/", ResponseElementName="Manage file with parameterResponse", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/Manage file with parameter", RequestElementName="Manage file with parameter", RequestNamespace="http://www.elvinor.com/", ResponseElementName="Manage file with parameterResponse", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Manage file with parameterResult")]
         public int ManageFile(ref string sToken, ref int iFileID, string sFileName, string sFileURL, string sSourceLocation, int iDocType, int iEncrypted, string sFileType, int iOperationType, string sSourcePath, ref string[] rsError) {
             // Every argument is sent, but only the ref parameters come back. The results array
@@ -450,7 +450,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// contain spaces and are set explicitly through RequestElementName and
         /// ResponseElementName, so they must match the service description exactly.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/Manage file dataset parameter", RequestElementName="Manage file dataset parameter", RequestNamespace="http://docs.example/", ResponseElementName="Manage file dataset parameterResponse", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/Manage file dataset parameter", RequestElementName="Manage file dataset parameter", RequestNamespace="http://www.elvinor.com/", ResponseElementName="Manage file dataset parameterResponse", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("Manage file dataset parameterResult")]
         [System.Web.Services.WebMethodAttribute(MessageName="ManageFile1")]
         public int ManageFile(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
@@ -503,7 +503,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// The schema for ManageFile describes the DataSet form of the call, the "ManageFile1"
         /// message, since the eleven-parameter form takes no DataSet.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/GetSchemaManageFile", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaManageFile", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetSchemaManageFile(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             object[] results = this.Invoke("GetSchemaManageFile", new object[] {
                         sToken,
@@ -540,7 +540,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// The schema returned here describes the input for a copy operation. In this class the
         /// nearest matching call is CopyOut.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/GetSchemaCopyDocument", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaCopyDocument", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetSchemaCopyDocument(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             object[] results = this.Invoke("GetSchemaCopyDocument", new object[] {
                         sToken,
@@ -576,7 +576,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// <summary>
         /// CopyOut uses the common three-part layout, and its DataSet comes back replaced.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/CopyOut", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/CopyOut", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int CopyOut(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("CopyOut", new object[] {
                         sToken,
@@ -613,7 +613,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// The correspondence schema call mirrors the document schema calls in shape. The returned
         /// set is meant for LinkCorrespondence.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/GetSchemaLinkCorrespondence", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/GetSchemaLinkCorrespondence", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int GetSchemaLinkCorrespondence(ref string sToken, ref System.Data.DataSet roDsSchema, ref string[] rsError) {
             object[] results = this.Invoke("GetSchemaLinkCorrespondence", new object[] {
                         sToken,
@@ -650,7 +650,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// LinkCorrespondence uses the common three-part layout: return value at 0, then token,
         /// DataSet and errors.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/LinkCorrespondence", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/LinkCorrespondence", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int LinkCorrespondence(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("LinkCorrespondence", new object[] {
                         sToken,
@@ -687,7 +687,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// ValidateAddDocument uses the common three-part layout. Its int result and rsError report
         /// the validation outcome, and the token may be refreshed in sToken.
         /// </summary>
-        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://docs.example/ValidateAddDocument", RequestNamespace="http://docs.example/", ResponseNamespace="http://docs.example/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.elvinor.com/ValidateAddDocument", RequestNamespace="http://www.elvinor.com/", ResponseNamespace="http://www.elvinor.com/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public int ValidateAddDocument(ref string sToken, ref System.Data.DataSet roDsInput, ref string[] rsError) {
             object[] results = this.Invoke("ValidateAddDocument", new object[] {
                         sToken,
