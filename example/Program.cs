@@ -13,7 +13,7 @@ namespace Example {
             Console.WriteLine("Service: " + client.Url);
 
             string token = "session-1";
-            string[] errors = null;
+            string[] errors = new string[0];
             Console.WriteLine("InitializeService: " + client.InitializeService(token, ref errors));
 
             DataSet criteria = new DataSet();
@@ -21,7 +21,7 @@ namespace Example {
 
             criteria = Rows("Criteria", "Field", "Value", new object[] { "DocumentNo", "DOC-001" }, new object[] { "Title", "Pump layout" });
             byte[] bytes = null;
-            Console.WriteLine("SearchDocument: " + client.SearchDocument(ref token, ref criteria, ref bytes, ref errors) + ", token " + token);
+            Console.WriteLine("SearchDocument: " + client.SearchDocument(ref token, ref criteria, ref bytes, ref errors) + ", token " + token + ", " + errors.Length + " errors");
             Print(criteria);
 
             DataSet documents = Rows("Document", "DocId", "DocumentNo", new object[] { 42, "DOC-001" });
