@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Web.Services.Protocols;
 using ConvertViewContentToFile.Nucleus_Document;
@@ -44,6 +45,13 @@ public class RuleTests {
         Assert.Throws<TargetInvocationException>(() => e.sToken);
         Assert.Throws<TargetInvocationException>(() => e.roDsSchema);
         Assert.Throws<TargetInvocationException>(() => e.rsError);
+    }
+
+    [Fact]
+    public void ARequestThatHoldsNoSoapCallIsRefusedAndTheServiceGoesOnAnswering() {
+        WebException refusal = Assert.Throws<WebException>(() => WebRequest.Create(this.service.Url).GetResponse());
+        Assert.Equal(HttpStatusCode.BadRequest, ((HttpWebResponse)refusal.Response).StatusCode);
+        this.service.Check("GetSchemaDocumentSearch");
     }
 
     // The overloads that share a C# name each go out under their own message, names with spaces

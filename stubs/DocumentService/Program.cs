@@ -45,10 +45,21 @@ namespace DocumentService {
 
         static void Answer(HttpListenerContext context) {
             XmlDocument request = new XmlDocument();
-            request.Load(context.Request.InputStream);
             XmlNamespaceManager names = new XmlNamespaceManager(request.NameTable);
             names.AddNamespace("soap", SoapNamespace);
-            XmlElement call = (XmlElement)request.SelectSingleNode("/soap:Envelope/soap:Body/*", names);
+            XmlElement call = null;
+            try {
+                request.Load(context.Request.InputStream);
+                call = (XmlElement)request.SelectSingleNode("/soap:Envelope/soap:Body/*", names);
+            }
+            catch (XmlException) {
+            }
+            if (call == null) {
+                context.Response.StatusCode = 400;
+                context.Response.Close();
+                Console.WriteLine(context.Request.HttpMethod + ": refused, the request holds no SOAP call");
+                return;
+            }
             string operation = XmlConvert.DecodeName(call.LocalName);
             string action = (context.Request.Headers["SOAPAction"] ?? "").Trim('"');
             XmlElement token = call["sToken", ServiceNamespace];
