@@ -12,7 +12,7 @@ namespace ConvertViewContentToFile.Nucleus_Document {
         /// With no subscriber to ValidateCheckINCompleted, the completion, including any error, is
         /// discarded without notice.
         /// </summary>
-        void OnValidateCheckINOperationCompleted(object arg) {
+        private void OnValidateCheckINOperationCompleted(object arg) {
             if ((this.ValidateCheckINCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw Results array is handed to the typed event args. Index 0 is the return
